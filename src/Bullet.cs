@@ -12,7 +12,7 @@ public class Bullet : MonoBehaviour
 
     private void Update()
     {
-        transform.Translate(speed, 0, 0);
+        transform.Translate(speed * Time.deltaTime, 0, 0);
     }
 
     private void OnTriggerEnter2D(Collider2D collision)

@@ -1,10 +1,9 @@
 // Stand-in for Unity and its player.
 using System.Reflection;
 using UnityEngine;
-using UnityEngine.UI;
 
 var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-var manager = new GameManager { player1CurrentHp = 2, player2CurrentHp = 2, playerAtk = 1, hpText = new Text() };
+var manager = new GameManager { player1CurrentHp = 2, player2CurrentHp = 2, playerAtk = 1, hpText = new() };
 typeof(GameManager).GetMethod("Awake", flags).Invoke(manager, null);
 foreach (var tag in args)
 {
@@ -15,6 +14,8 @@ foreach (var tag in args)
 namespace UnityEngine
 {
     public class SerializeField : System.Attribute { }
+
+    public class Time { public static float deltaTime; }
 
     public class MonoBehaviour
     {
